@@ -6,9 +6,20 @@ using VB = Microsoft.VisualBasic;
 namespace Boule_8_Magique {
     public partial class Form1 : Form {
 
+        private bool shaking, closeAsked;
+
         public Form1() {
             Load += Form1_Load;
+            FormClosing += Form1_FormClosing;
             InitializeComponent();
+        }
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e) {
+            // close once the shake is over, not under it
+            if (shaking) {
+                closeAsked = true;
+                e.Cancel = true;
+            }
         }
 
         private void Form1_Load(object sender, EventArgs e) {
@@ -84,6 +95,9 @@ namespace Boule_8_Magique {
         }
 
         private void Button1_Click(object sender, EventArgs e) {
+            if (shaking)
+                return;
+            shaking = true;
             VB.VBMath.Randomize();
             int val = (int)(VB.Conversion.Int(20f * VB.VBMath.Rnd() + 1f));
             if (val == 1) {
@@ -986,6 +1000,9 @@ namespace Boule_8_Magique {
                 PictureBox5.BringToFront();
                 PictureBox5.Image = My.Resources.Resources._20;
             }
+            shaking = false;
+            if (closeAsked)
+                Close();
         }
     }
 }

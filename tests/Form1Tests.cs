@@ -1,3 +1,5 @@
+using System;
+using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 
@@ -25,6 +27,26 @@ namespace Boule_8_Magique.Tests {
                 Assert.Equal(0, form.Controls.GetChildIndex(answer));
                 Assert.NotNull(answer.Image);
             }
+        }
+
+        [Fact]
+        public void ClickAndCloseUnderTheShakeWaitForItsEnd() {
+            var form = new Form1();
+            form.Show();
+            var button = (Button)form.Controls["Button1"];
+            var answer = (PictureBox)form.Controls["PictureBox5"];
+            Image answerUnderShake = null;
+            var closedUnderShake = false;
+            form.BeginInvoke((Action)(() => {
+                button.PerformClick();
+                answerUnderShake = answer.Image;
+                form.Close();
+                closedUnderShake = form.IsDisposed;
+            }));
+            button.PerformClick();
+            Assert.Null(answerUnderShake);
+            Assert.False(closedUnderShake);
+            Assert.True(form.IsDisposed);
         }
     }
 }
